@@ -1,0 +1,29 @@
+namespace DataAccess
+{
+	using System;
+	using System.Configuration;
+	using System.Data.SqlClient;
+
+	public class DataAccessClass
+	{
+		private SqlDataAdapter Players;
+		private SqlDataAdapter Games;
+		private SqlDataAdapter Session;
+		private SqlConnection Cs;
+
+		/// <summary>
+		/// Only Players and Cs are created; Games and Session stay null.
+		/// </summary>
+		public DataAccessClass()
+		{
+			Players     = new SqlDataAdapter();
+			Cs          = new SqlConnection();
+			object o    = new Object();
+			System.Collections.Specialized.NameValueCollection Codes = new System.Collections.Specialized.NameValueCollection();
+			// The cast needs the "databases" section to be a NameValueCollection; a missing
+			// section or "WordGobbleConnection" key makes the next line throw.
+			Codes          = (System.Collections.Specialized.NameValueCollection)ConfigurationSettings.GetConfig("databases");
+			Cs.ConnectionString = Codes["WordGobbleConnection"].ToString();
+		}
+	}
+}
