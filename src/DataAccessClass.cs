@@ -18,7 +18,6 @@ namespace DataAccess
 		{
 			Players     = new SqlDataAdapter();
 			Cs          = new SqlConnection();
-			object o    = new Object();
 			System.Collections.Specialized.NameValueCollection Codes = new System.Collections.Specialized.NameValueCollection();
 			// The cast needs the "databases" section to be a NameValueCollection; a missing
 			// section or "WordGobbleConnection" key makes the next line throw.
