@@ -1,6 +1,7 @@
 namespace DataAccess
 {
 	using System;
+	using System.Collections.Specialized;
 	using System.Configuration;
 	using System.Data.SqlClient;
 
@@ -18,10 +19,10 @@ namespace DataAccess
 		{
 			Players     = new SqlDataAdapter();
 			Cs          = new SqlConnection();
-			System.Collections.Specialized.NameValueCollection Codes = new System.Collections.Specialized.NameValueCollection();
+			NameValueCollection Codes;
 			// The cast needs the "databases" section to be a NameValueCollection; a missing
 			// section or "WordGobbleConnection" key makes the next line throw.
-			Codes          = (System.Collections.Specialized.NameValueCollection)ConfigurationSettings.GetConfig("databases");
+			Codes          = (NameValueCollection)ConfigurationSettings.GetConfig("databases");
 			Cs.ConnectionString = Codes["WordGobbleConnection"].ToString();
 		}
 	}
