@@ -19,11 +19,11 @@ namespace DataAccess
 		{
 			Players     = new SqlDataAdapter();
 			Cs          = new SqlConnection();
-			NameValueCollection Codes;
+			NameValueCollection Databases;
 			// The cast needs the "databases" section to be a NameValueCollection; a missing
 			// section or "WordGobbleConnection" key makes the next line throw.
-			Codes          = (NameValueCollection)ConfigurationSettings.GetConfig("databases");
-			Cs.ConnectionString = Codes["WordGobbleConnection"].ToString();
+			Databases      = (NameValueCollection)ConfigurationSettings.GetConfig("databases");
+			Cs.ConnectionString = Databases["WordGobbleConnection"].ToString();
 		}
 	}
 }
